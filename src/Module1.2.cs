@@ -45,6 +45,22 @@ internal partial class Module1
         return r;
     }
 
+    /// <summary>
+    /// Taking constructor of the options holder: stores _Ptr in the holder's slot, which every
+    /// handover calls after clearing its source.
+    /// </summary>
+    internal static unsafe std.gi* cmd(std.gi* r, ATF.BaseOptions* _Ptr)
+    {
+        (* (long*)r) = (long)_Ptr;
+        return r;
+    }
+
+    internal static unsafe std.gj* cme(std.gj* r, ATF.IConsumer* _Ptr)
+    {
+        (* (long*)r) = (long)_Ptr;
+        return r;
+    }
+
     internal static unsafe std.iz* com(std.iz* r, ATF.OBJConsumerOptions* _Ptr)
     {
         (* (long*)r) = (long)_Ptr;
@@ -891,6 +907,12 @@ internal partial class Module1
     {
         *(long*)r = *(long*)_Dur * 1000000000L;
         return r;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool cuh(std.chrono.co* _Left, std.chrono.co* _Right)
+    {
+        return *(long*)_Left < *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

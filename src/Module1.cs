@@ -9,7 +9,7 @@ using System.Security;
 /// the C runtime and kernel32. The static fields are plain shared statics with no locking, so
 /// concurrent work that touches them needs coordination from outside.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// FixedAddressValueType keeps this static field at one address for the life of the app domain,
@@ -176,10 +176,6 @@ internal class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void delete(void* p0, ulong p1);
-
     /// <summary>
     /// Copies the exception data at p0 into p1. When p0 owns its message, p1 gets its own heap copy
     /// and then needs its own __std_exception_destroy.
@@ -243,7 +239,7 @@ internal class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void dcq(ATF.ExtensionDataContent* p0);
 
-    [DllImport("atf_revit_producer.dll", EntryPoint = "??0ExtensionDataContent@AscDocument@Autodesk@@QEAA@AEBV?$AttributeMap@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@234@V?$PointerIterator@U?$ConstantPointerComparer@U?$StructComparer@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@234@@Base@Autodesk@@V?$SharedPointerIterator@U?$ConstantPointerComparer@U?$StructComparer@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@234@@Base@Autodesk@@V?$std@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@24@V?$allocator@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@24@V?$unary_function@PEBU?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@2 at _N@24@V?$unary_function@PEBU?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@2 at _N@24@@std@@_N@Base@Autodesk@@_N@Base@Autodesk@@V?$std@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@24@V?$allocator@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@24@V?$unary_function@PEBU?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@2 at _N@24@V?$unary_function@PEBU?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@2 at _N@24@@std@@_N@Base@Autodesk@@_N@Base@Autodesk@@V?$allocator@U?$PointerIterator@U?$ConstantPointerComparer@U?$StructComparer@U?$Identifier@VGUID@Drawing2D@Base@Autodesk@@U?$AttributeValue@VGUID@Drawing2D@Base@Autodesk@@@234@@234@@Base@Autodesk@@@24@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("atf_revit_producer.dll", EntryPoint = "??0ExtensionDataContent@AscDocument@Autodesk@@QEAA@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern ATF.ExtensionDataContent* dcr(ATF.ExtensionDataContent* p0);

@@ -270,6 +270,36 @@ namespace ATFRevitProducerTranslator
         }
 
         /// <summary>
+        /// Starts the incremental FDX consumer: builds the update options through ddx and names the
+        /// file on them, builds the update consumer on those options, then moves the consumer into
+        /// the initializer's first holder and the options into its second. Returns whether the
+        /// initializer now holds a consumer.
+        /// </summary>
+        internal static unsafe bool ceu(ATFTranslationConsumerInitializer* initializer, Autodesk.Revit.DB.FDXBaseExportOptions hFDXBaseExportOptions, ATF.UTF16String* fdxFileName)
+        {
+            ATF.FDXUpdateConsumerOptions* options = ddx((ATF.FDXUpdateConsumerOptions*)@new(16uL));
+            dfh(options, fdxFileName);
+            ATF.FDXUpdateConsumer* consumer = ddw((ATF.FDXUpdateConsumer*)@new(16uL), fdxFileName, options);
+            coc((std.gj*)initializer, (std.ky*)&consumer);
+            cnz((std.gi*)((long*)initializer + 1), (std.kz*)&options);
+            return cdg(initializer) != null;
+        }
+
+        /// <summary>
+        /// Starts the full FDX consumer in the same way, with the options from ddv and the consumer
+        /// from ddu.
+        /// </summary>
+        internal static unsafe bool cev(ATFTranslationConsumerInitializer* initializer, Autodesk.Revit.DB.FDXBaseExportOptions hFDXBaseExportOptions, ATF.UTF16String* fdxFileName)
+        {
+            ATF.FDXConsumerOptions* options = ddv((ATF.FDXConsumerOptions*)@new(16uL));
+            dff(options, fdxFileName);
+            ATF.FDXConsumer* consumer = ddu((ATF.FDXConsumer*)@new(16uL), fdxFileName, options);
+            coj((std.gj*)initializer, (std.kw*)&consumer);
+            cog((std.gi*)((long*)initializer + 1), (std.kx*)&options);
+            return cdg(initializer) != null;
+        }
+
+        /// <summary>
         /// Turns a percentage into a fraction, for example 75 becomes 0.75. The closure is not
         /// used.
         /// </summary>
@@ -377,6 +407,17 @@ namespace ATFRevitProducerTranslator
                 det(options);
                 delete(options, 16uL);
             }
+        }
+
+        /// <summary>
+        /// Readies the reference counts that follow the controller's 56 bytes in the shared
+        /// storage: one use and one weak reference, as a new shared object starts with.
+        /// </summary>
+        internal static unsafe std.gb* cgy(std.gb* pointer)
+        {
+            *(int*)((byte*)pointer + 56) = 1;
+            *(int*)((byte*)pointer + 60) = 1;
+            return pointer;
         }
 
         internal static unsafe std.jm* chd(std.jl* pointer)
@@ -596,6 +637,16 @@ namespace ATFRevitProducerTranslator
         internal static unsafe ATF.FDXServiceSettings** cix(ATF.FDXServiceSettings** _Arg)
         {
             return _Arg;
+        }
+
+        /// <summary>
+        /// Builds the controller in place at the start of the storage through cnj and returns it.
+        /// </summary>
+        internal static unsafe FDXFulfillmentController* ciy(std.fu* pointer, Autodesk.Revit.DB.FDXExportOptions* exportOptions, ATF.UTF16String* fileName, ATF.FDXServiceSettings** settings)
+        {
+            FDXFulfillmentController* controller = (FDXFulfillmentController*)pointer;
+            cnj(controller, exportOptions, fileName, settings);
+            return controller;
         }
 
         internal static unsafe IList<Autodesk.Revit.DB.Blob>* ciz(IList<Autodesk.Revit.DB.Blob>* _Arg)
@@ -1257,6 +1308,38 @@ namespace ATFRevitProducerTranslator
             *(ATF.FDXUpdateConsumer**)_Right = null;
             cme(target, (ATF.IConsumer*)consumer);
             return target;
+        }
+
+        /// <summary>
+        /// Destructor of the listener, run by bzr before it frees the 16 bytes: runs the bound
+        /// listener base destructor.
+        /// </summary>
+        internal static unsafe void csw(ATFExceptionThrownEventListener* listener)
+        {
+            dde((ATF.ITranslationEventListener*)listener);
+        }
+
+        /// <summary>
+        /// The controller's constructor, within the 56 bytes that bzq frees: a copy of the file name
+        /// at the start, the settings pointer at 16 and the options' FulfillmentId as a native
+        /// string at 24.
+        /// </summary>
+        internal static unsafe void ctf(FDXFulfillmentController* controller, Autodesk.Revit.DB.FDXExportOptions hExportOptions, ATF.UTF16String* fileName, ATF.FDXServiceSettings* settings)
+        {
+            dce((ATF.UTF16String*)controller, fileName);
+            *(ATF.FDXServiceSettings**)((byte*)controller + 16) = settings;
+            fixed (char* id = hExportOptions.FulfillmentId)
+            {
+                dce((ATF.UTF16String*)((byte*)controller + 24), id);
+            }
+        }
+
+        /// <summary>
+        /// Destructor of the listener, run by bwj before it frees the 16 bytes.
+        /// </summary>
+        internal static unsafe void cvh(ATFTranslationCancelledEventListener* listener)
+        {
+            dde((ATF.ITranslationEventListener*)listener);
         }
     }
 }

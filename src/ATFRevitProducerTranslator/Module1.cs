@@ -6,10 +6,15 @@ namespace ATFRevitProducerTranslator
     using System.Runtime.InteropServices;
 
 
-    internal partial class Module1
+    internal partial class Module1 : global::Module1
     {
 
         #pragma warning disable 149, 169, 1174
+        /// <summary>
+        /// The in_place tag that btj hands to btx.
+        /// </summary>
+        internal static std.in_place_t su;
+
         internal static unsafe std._Nontrivial_dummy_type* bsi(std._Nontrivial_dummy_type* r)
         {
             return r;
@@ -43,6 +48,15 @@ namespace ATFRevitProducerTranslator
         internal static unsafe void bst(std.ci* r)
         {
             btc((std.ck*) r);
+        }
+
+        /// <summary>
+        /// Destroys the token helper held in place at the holder's start, through the bound Pair
+        /// destructor.
+        /// </summary>
+        internal static unsafe void btc(std.ck* r)
+        {
+            dch((ATF.ITokenHelper*) r);
         }
 
         internal static unsafe long btd(std.chrono.cj* r)
@@ -154,6 +168,24 @@ namespace ATFRevitProducerTranslator
         }
 
         /// <summary>
+        /// Builds the token helper in place at the holder's start from the given one, through the
+        /// bound Pair constructor that takes a pointer.
+        /// </summary>
+        internal static unsafe std.ck* btx(std.ck* r, std.in_place_t __param0, ATFRevitProducerTranslator.ATFRevitTokenHelper* __param1)
+        {
+            dcd((ATF.ITokenHelper*) r, (ATF.ITokenHelper*) __param1);
+            return r;
+        }
+
+        /// <summary>
+        /// Keeps the blobs alive for the engine in the object's handle slot; byq frees it.
+        /// </summary>
+        internal static unsafe void bur(ATFRevitProducerTranslator.ATFAECDMBinaryData* r, System.Collections.Generic.IList<Autodesk.Revit.DB.Blob> hBlobs)
+        {
+            bux((msclr.eh*) r, hBlobs);
+        }
+
+        /// <summary>
         /// Pins nothing; it turns the stored handle back into the IList&lt;Blob&gt; it keeps alive.
         /// The handle must have been made by bux and not yet freed.
         /// </summary>
@@ -193,6 +225,14 @@ namespace ATFRevitProducerTranslator
             hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
+        }
+
+        /// <summary>
+        /// Keeps the converter alive for the engine in the object's handle slot; byj frees it.
+        /// </summary>
+        internal static unsafe void bva(ATFRevitProducerTranslator.ATFAECDMExternalIdProvider* r, Autodesk.Revit.DB.IATFGeometrySerializationIdConverter hConverter)
+        {
+            bvh((msclr.el*) r, hConverter);
         }
 
         [System.Security.SecuritySafeCritical]
@@ -315,6 +355,26 @@ namespace ATFRevitProducerTranslator
         internal static unsafe bool bvt(ATFRevitProducerTranslator.TargetTypeIs* r, ATFRevitProducerTranslator.TargetType targetType)
         {
             return *(int*) r == (int)targetType ? true : false;
+        }
+
+        /// <summary>
+        /// True for the types that an options class fixes, STL, OBJ, STEP, FDX and GBXML, whose
+        /// output name must match bvi exactly.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal static bool bvu(System.Enum hTargetType)
+        {
+            switch ((ATFRevitProducerTranslator.TargetType)hTargetType)
+            {
+                case ATFRevitProducerTranslator.TargetType.STL:
+                case ATFRevitProducerTranslator.TargetType.OBJ:
+                case ATFRevitProducerTranslator.TargetType.STEP:
+                case ATFRevitProducerTranslator.TargetType.FDX:
+                case ATFRevitProducerTranslator.TargetType.GBXML:
+                    return true;
+                default:
+                    return false;
+            }
         }
 
         /// <summary>
@@ -796,6 +856,24 @@ namespace ATFRevitProducerTranslator
         }
 
         /// <summary>
+        /// Destroys the id provider held in place at the holder's start: frees the converter's
+        /// handle slot that bva filled.
+        /// </summary>
+        internal static unsafe void byj(std.fx* r)
+        {
+            bvg((msclr.el*) cds((std.ex*) r));
+        }
+
+        /// <summary>
+        /// Destroys the binary data held in place at the holder's start: frees the blobs' handle
+        /// slot that bur filled.
+        /// </summary>
+        internal static unsafe void byq(std.fz* r)
+        {
+            buw((msclr.eh*) cdt((std.ew*) r));
+        }
+
+        /// <summary>
         /// Same pattern as bwj, freeing 56 bytes when bit 0 is set.
         /// </summary>
         internal static unsafe void* bzq(FDXFulfillmentController* r, uint A_0)
@@ -829,6 +907,15 @@ namespace ATFRevitProducerTranslator
             }
 
             return r;
+        }
+
+        /// <summary>
+        /// Releases the two native strings that ctf built: the file name and the fulfilment id.
+        /// </summary>
+        internal static unsafe void bzt(FDXFulfillmentController* r)
+        {
+            dcg((ATF.UTF16String*) r);
+            dcg((ATF.UTF16String*) ((byte*) r + 24));
         }
 
         internal static unsafe std.gr* caf(std.gq* r)
@@ -944,7 +1031,7 @@ namespace ATFRevitProducerTranslator
 
         internal static unsafe void cbb(msclr.interop.details.hj* r)
         {
-            dci(*(long*) r);
+            dci((void*) *(long*) r);
         }
 
         /// <summary>
