@@ -11,6 +11,7 @@ internal partial class Module1
     /// <summary>
     /// Sized delete is provided by native code. p1 carries the size of the block being freed.
     /// </summary>
+    [DllImport("libc", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0, ulong p1);

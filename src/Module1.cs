@@ -157,11 +157,12 @@ internal partial class Module1
     internal unsafe static extern void dch(ATF.ITokenHelper* p0);
 
     /// <summary>
-    /// No DllImport names a library for this extern, so its body is bound within this mixed-mode
-    /// image rather than looked up by name in a DLL, and it cannot move into a purely managed
-    /// assembly. PreserveSig keeps the native return shape, with no HRESULT-to-exception
-    /// conversion. The other library-less externs in this class work the same way.
+    /// In the mixed-mode image this body was the C runtime's allocator; it is bound to the C
+    /// library's free, as are delete and the other dci, while new and ddq are bound to malloc.
+    /// Under cdecl the size argument is ignored. PreserveSig keeps the native return shape, with
+    /// no HRESULT-to-exception conversion.
     /// </summary>
+    [DllImport("libc", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void dci(void* p0, ulong p1);
@@ -433,10 +434,12 @@ internal partial class Module1
     /// block it returns is unmanaged and invisible to the collector. Release it with delete,
     /// passing the same size that was requested here.
     /// </summary>
+    [DllImport("libc", EntryPoint = "malloc", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void* @new(ulong p0);
 
+    [DllImport("libc", EntryPoint = "malloc", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void* ddq(ulong p0);
@@ -471,6 +474,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern ATF.UTF8String* dcp(ATF.UTF8String* p0, ATF.UTF16String* p1);
 
+    [DllImport("libc", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void dci(void* p0);
