@@ -1,5 +1,5 @@
-// Native types of the translation engine and its runtime, declared as a mixed-mode image
-// declares them: opaque structs, with a size only where the code relies on one.
+// The translator's own native classes, declared as a mixed-mode image declares them: opaque
+// structs, with a size only where the code relies on one; and its target types.
 
 using System.Runtime.InteropServices;
 
