@@ -21,9 +21,9 @@ internal partial class Module1
         // Reads the owned pointer and clears _Right before cmd runs, so _Right no longer holds it
         // once it has been handed on. Clearing after the call would leave two holders while cmd
         // runs.
-        ATF.FDXConsumerOptions* s = (ATF.FDXConsumerOptions*)(*(long*)_Right);
+        ATF.FDXConsumerOptions* options = (ATF.FDXConsumerOptions*)(*(long*)_Right);
         (* (long*)_Right) = 0L;
-        cmd(r, (ATF.BaseOptions*)s);
+        cmd(r, (ATF.BaseOptions*)options);
         return r;
     }
 
@@ -40,9 +40,9 @@ internal partial class Module1
     {
         // Same order as in cog: take the pointer, zero the source, then hand it to cme as
         // ATF.IConsumer.
-        ATF.FDXConsumer* s = (ATF.FDXConsumer*)(*(long*)_Right);
+        ATF.FDXConsumer* consumer = (ATF.FDXConsumer*)(*(long*)_Right);
         (* (long*)_Right) = 0L;
-        cme(r, (ATF.IConsumer*)s);
+        cme(r, (ATF.IConsumer*)consumer);
         return r;
     }
 
@@ -199,172 +199,172 @@ internal partial class Module1
         // Swaps in the new value and returns the old one. The old pointer is only returned, never
         // freed here, so the caller decides its lifetime. The same pattern repeats through cqe and
         // in cro to crr.
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.GBXMLConsumer*)r;
+        return (ATF.GBXMLConsumer*)old;
     }
 
     internal static unsafe ATF.GBXMLConsumerOptions* cpm(ATF.GBXMLConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.GBXMLConsumerOptions*)r;
+        return (ATF.GBXMLConsumerOptions*)old;
     }
 
     internal static unsafe ATF.XMLConsumer* cpn(ATF.XMLConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.XMLConsumer*)r;
+        return (ATF.XMLConsumer*)old;
     }
 
     internal static unsafe ATF.XMLConsumerOptions* cpo(ATF.XMLConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.XMLConsumerOptions*)r;
+        return (ATF.XMLConsumerOptions*)old;
     }
 
     internal static unsafe ATF.STLConsumer* cpp(ATF.STLConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.STLConsumer*)r;
+        return (ATF.STLConsumer*)old;
     }
 
     internal static unsafe ATF.STLConsumerOptions* cpq(ATF.STLConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.STLConsumerOptions*)r;
+        return (ATF.STLConsumerOptions*)old;
     }
 
     internal static unsafe ATF.STEPConsumer* cpr(ATF.STEPConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.STEPConsumer*)r;
+        return (ATF.STEPConsumer*)old;
     }
 
     internal static unsafe ATF.STEPConsumerOptions* cps(ATF.STEPConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.STEPConsumerOptions*)r;
+        return (ATF.STEPConsumerOptions*)old;
     }
 
     internal static unsafe ATF.SATConsumer* cpt(ATF.SATConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.SATConsumer*)r;
+        return (ATF.SATConsumer*)old;
     }
 
     internal static unsafe ATF.SATConsumerOptions* cpu(ATF.SATConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.SATConsumerOptions*)r;
+        return (ATF.SATConsumerOptions*)old;
     }
 
     internal static unsafe ATF.OBJConsumer* cpv(ATF.OBJConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.OBJConsumer*)r;
+        return (ATF.OBJConsumer*)old;
     }
 
     internal static unsafe ATF.OBJConsumerOptions* cpw(ATF.OBJConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.OBJConsumerOptions*)r;
+        return (ATF.OBJConsumerOptions*)old;
     }
 
     internal static unsafe ATF.ATFXUpdateConsumer* cpx(ATF.ATFXUpdateConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.ATFXUpdateConsumer*)r;
+        return (ATF.ATFXUpdateConsumer*)old;
     }
 
     internal static unsafe ATF.ATFXUpdateConsumerOptions* cpy(ATF.ATFXUpdateConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.ATFXUpdateConsumerOptions*)r;
+        return (ATF.ATFXUpdateConsumerOptions*)old;
     }
 
     internal static unsafe ATF.ATFXConsumer* cpz(ATF.ATFXConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.ATFXConsumer*)r;
+        return (ATF.ATFXConsumer*)old;
     }
 
     internal static unsafe ATF.ATFXConsumerOptions* cqa(ATF.ATFXConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.ATFXConsumerOptions*)r;
+        return (ATF.ATFXConsumerOptions*)old;
     }
 
     internal static unsafe ATF.AECDMConsumer* cqb(ATF.AECDMConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.AECDMConsumer*)r;
+        return (ATF.AECDMConsumer*)old;
     }
 
     internal static unsafe ATF.AECDMConsumerOptions* cqc(ATF.AECDMConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.AECDMConsumerOptions*)r;
+        return (ATF.AECDMConsumerOptions*)old;
     }
 
     internal static unsafe ATF.BaseOptions* cqd(ATF.BaseOptions** _Val, ATF.BaseOptions** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.BaseOptions*)r;
+        return (ATF.BaseOptions*)old;
     }
 
     internal static unsafe ATF.IConsumer* cqe(ATF.IConsumer** _Val, ATF.IConsumer** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.IConsumer*)r;
+        return (ATF.IConsumer*)old;
     }
 
     internal static unsafe ATF.FDXConsumer* cqf(std.kw* r)
     {
         // Takes the stored pointer and leaves zero behind. A source that is already empty yields a
         // null pointer. cqg to cqi follow the same pattern.
-        long s = *(long*)r;
+        long old = *(long*)r;
         (* (long*)r) = 0L;
-        return (ATF.FDXConsumer*)s;
+        return (ATF.FDXConsumer*)old;
     }
 
     internal static unsafe ATF.FDXConsumerOptions* cqg(std.kx* r)
     {
-        long s = *(long*)r;
+        long old = *(long*)r;
         (* (long*)r) = 0L;
-        return (ATF.FDXConsumerOptions*)s;
+        return (ATF.FDXConsumerOptions*)old;
     }
 
     internal static unsafe ATF.FDXUpdateConsumer* cqh(std.ky* r)
     {
-        long s = *(long*)r;
+        long old = *(long*)r;
         (* (long*)r) = 0L;
-        return (ATF.FDXUpdateConsumer*)s;
+        return (ATF.FDXUpdateConsumer*)old;
     }
 
     internal static unsafe ATF.FDXUpdateConsumerOptions* cqi(std.kz* r)
     {
-        long s = *(long*)r;
+        long old = *(long*)r;
         (* (long*)r) = 0L;
-        return (ATF.FDXUpdateConsumerOptions*)s;
+        return (ATF.FDXUpdateConsumerOptions*)old;
     }
 
     internal static unsafe std.gr* cqk(std.gr* r, std.lh* A_0)
@@ -542,30 +542,30 @@ internal partial class Module1
 
     internal static unsafe ATF.FDXConsumer* cro(ATF.FDXConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.FDXConsumer*)r;
+        return (ATF.FDXConsumer*)old;
     }
 
     internal static unsafe ATF.FDXConsumerOptions* crp(ATF.FDXConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.FDXConsumerOptions*)r;
+        return (ATF.FDXConsumerOptions*)old;
     }
 
     internal static unsafe ATF.FDXUpdateConsumer* crq(ATF.FDXUpdateConsumer** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.FDXUpdateConsumer*)r;
+        return (ATF.FDXUpdateConsumer*)old;
     }
 
     internal static unsafe ATF.FDXUpdateConsumerOptions* crr(ATF.FDXUpdateConsumerOptions** _Val, void** _New_val)
     {
-        long r = *(long*)_Val;
+        long old = *(long*)_Val;
         (* (long*)_Val) = *(long*)_New_val;
-        return (ATF.FDXUpdateConsumerOptions*)r;
+        return (ATF.FDXUpdateConsumerOptions*)old;
     }
 
     internal static unsafe ATF.AECDMConsumerOptions** crt(ATF.AECDMConsumerOptions** _Arg)
@@ -714,7 +714,7 @@ internal partial class Module1
     /// Placement form that allocates nothing: it returns _Where unchanged and ignores the size, so
     /// _Where must already point to enough storage.
     /// </summary>
-    internal static unsafe void* @new(ulong __unnamed000, void* _Where, u.__clr_placement_new_t __unnamed002)
+    internal static unsafe void* @new(ulong _Size, void* _Where, u.__clr_placement_new_t __unnamed002)
     {
         return _Where;
     }
@@ -1025,7 +1025,7 @@ internal partial class Module1
 
     }
 
-    internal static unsafe void* @new(ulong __unnamed000, void* _Where, l.__clr_placement_new_t __unnamed002)
+    internal static unsafe void* @new(ulong _Size, void* _Where, l.__clr_placement_new_t __unnamed002)
     {
         return _Where;
     }

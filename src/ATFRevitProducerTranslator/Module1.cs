@@ -110,11 +110,11 @@ namespace ATFRevitProducerTranslator
             return _Arg;
         }
 
-        internal static unsafe std.ce* btq(std.ce* r, std.in_place_t __param0, ATFRevitProducerTranslator.ATFRevitTokenHelper* __param1)
+        internal static unsafe std.ce* btq(std.ce* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = __param0;
+            std.in_place_t hTag = tag;
 
-            btx((std.ck*) r, hTag, __param1);
+            btx((std.ck*) r, hTag, _Right);
             return r;
         }
 
@@ -137,33 +137,33 @@ namespace ATFRevitProducerTranslator
             return r;
         }
 
-        internal static unsafe std.cf* btt(std.cf* r, std.in_place_t __param0, ATFRevitProducerTranslator.ATFRevitTokenHelper* __param1)
+        internal static unsafe std.cf* btt(std.cf* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = __param0;
+            std.in_place_t hTag = tag;
 
-            btx((std.ck*) r, hTag, __param1);
+            btx((std.ck*) r, hTag, _Right);
             return r;
         }
 
-        internal static unsafe std.cg* btu(std.cg* r, std.in_place_t __param0, ATFRevitProducerTranslator.ATFRevitTokenHelper* __param1)
+        internal static unsafe std.cg* btu(std.cg* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = __param0;
+            std.in_place_t hTag = tag;
 
-            btx((std.ck*) r, hTag, __param1);
+            btx((std.ck*) r, hTag, _Right);
             return r;
         }
 
-        internal static unsafe std.ch* btv(std.ch* r, std.in_place_t __param0, ATFRevitProducerTranslator.ATFRevitTokenHelper* __param1)
+        internal static unsafe std.ch* btv(std.ch* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = __param0;
+            std.in_place_t hTag = tag;
 
-            btx((std.ck*) r, hTag, __param1);
+            btx((std.ck*) r, hTag, _Right);
             return r;
         }
 
-        internal static unsafe std.ci* btw(std.ci* r, std.in_place_t __param0, ATFRevitProducerTranslator.ATFRevitTokenHelper* __param1)
+        internal static unsafe std.ci* btw(std.ci* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            btx((std.ck*) r, __param0, __param1);
+            btx((std.ck*) r, tag, _Right);
             return r;
         }
 
@@ -171,9 +171,9 @@ namespace ATFRevitProducerTranslator
         /// Builds the token helper in place at the holder's start from the given one, through the
         /// bound Pair constructor that takes a pointer.
         /// </summary>
-        internal static unsafe std.ck* btx(std.ck* r, std.in_place_t __param0, ATFRevitProducerTranslator.ATFRevitTokenHelper* __param1)
+        internal static unsafe std.ck* btx(std.ck* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            dcd((ATF.ITokenHelper*) r, (ATF.ITokenHelper*) __param1);
+            dcd((ATF.ITokenHelper*) r, (ATF.ITokenHelper*) _Right);
             return r;
         }
 
@@ -599,13 +599,13 @@ namespace ATFRevitProducerTranslator
         }
 
         /// <summary>
-        /// Destroys the listener in place; bit 0 of A_0 also frees its 16 bytes. Without that bit
+        /// Destroys the listener in place; bit 0 of flags also frees its 16 bytes. Without that bit
         /// the memory stays with the caller.
         /// </summary>
-        internal static unsafe void* bwj(ATFRevitProducerTranslator.ATFTranslationCancelledEventListener* r, uint A_0)
+        internal static unsafe void* bwj(ATFRevitProducerTranslator.ATFTranslationCancelledEventListener* r, uint flags)
         {
             cvh(r);
-            if ((A_0 & 1U) != 0U)
+            if ((flags & 1U) != 0U)
             {
                 global::ATFRevitProducerTranslator.Module1.delete(r, 16UL);
             }
@@ -703,16 +703,16 @@ namespace ATFRevitProducerTranslator
         /// copy each own a handle and each must be freed separately.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe msclr.es* bxu(msclr.es* s, msclr.es* r)
+        internal static unsafe msclr.es* bxu(msclr.es* r, msclr.es* _Right)
         {
             IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) r);
+            hSourcePtr = new System.IntPtr(*(long*) _Right);
             IntPtr hCopyPtr = default;
             System.Runtime.InteropServices.GCHandle hSource = default;
             hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
             hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
-            *(long*) s = (long) hCopyPtr.ToPointer();
-            return s;
+            *(long*) r = (long) hCopyPtr.ToPointer();
+            return r;
         }
 
         internal static unsafe msclr.es* bxu(msclr.es* r, Autodesk.Revit.DB.Document hTarget)
@@ -736,16 +736,16 @@ namespace ATFRevitProducerTranslator
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe msclr.er* bxw(msclr.er* s, msclr.er* r)
+        internal static unsafe msclr.er* bxw(msclr.er* r, msclr.er* _Right)
         {
             IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) r);
+            hSourcePtr = new System.IntPtr(*(long*) _Right);
             IntPtr hCopyPtr = default;
             System.Runtime.InteropServices.GCHandle hSource = default;
             hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
             hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
-            *(long*) s = (long) hCopyPtr.ToPointer();
-            return s;
+            *(long*) r = (long) hCopyPtr.ToPointer();
+            return r;
         }
 
         internal static unsafe msclr.er* bxw(msclr.er* r, Autodesk.Revit.ApplicationServices.Application hTarget)
@@ -769,16 +769,16 @@ namespace ATFRevitProducerTranslator
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe msclr.eq* bxy(msclr.eq* s, msclr.eq* r)
+        internal static unsafe msclr.eq* bxy(msclr.eq* r, msclr.eq* _Right)
         {
             IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) r);
+            hSourcePtr = new System.IntPtr(*(long*) _Right);
             IntPtr hCopyPtr = default;
             System.Runtime.InteropServices.GCHandle hSource = default;
             hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
             hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
-            *(long*) s = (long) hCopyPtr.ToPointer();
-            return s;
+            *(long*) r = (long) hCopyPtr.ToPointer();
+            return r;
         }
 
         internal static unsafe msclr.eq* bxy(msclr.eq* r, System.Collections.Generic.IList<Autodesk.Revit.DB.GeometryObject> hTarget)
@@ -802,16 +802,16 @@ namespace ATFRevitProducerTranslator
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe msclr.ep* bya(msclr.ep* s, msclr.ep* r)
+        internal static unsafe msclr.ep* bya(msclr.ep* r, msclr.ep* _Right)
         {
             IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) r);
+            hSourcePtr = new System.IntPtr(*(long*) _Right);
             IntPtr hCopyPtr = default;
             System.Runtime.InteropServices.GCHandle hSource = default;
             hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
             hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
-            *(long*) s = (long) hCopyPtr.ToPointer();
-            return s;
+            *(long*) r = (long) hCopyPtr.ToPointer();
+            return r;
         }
 
         internal static unsafe msclr.ep* bya(msclr.ep* r, Autodesk.Revit.DB.ElementMulticategoryFilter hTarget)
@@ -835,16 +835,16 @@ namespace ATFRevitProducerTranslator
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe msclr.eo* byc(msclr.eo* s, msclr.eo* r)
+        internal static unsafe msclr.eo* byc(msclr.eo* r, msclr.eo* _Right)
         {
             IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) r);
+            hSourcePtr = new System.IntPtr(*(long*) _Right);
             IntPtr hCopyPtr = default;
             System.Runtime.InteropServices.GCHandle hSource = default;
             hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
             hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
-            *(long*) s = (long) hCopyPtr.ToPointer();
-            return s;
+            *(long*) r = (long) hCopyPtr.ToPointer();
+            return r;
         }
 
         internal static unsafe msclr.eo* byc(msclr.eo* r, Autodesk.Revit.DB.ElementId hTarget)
@@ -876,10 +876,10 @@ namespace ATFRevitProducerTranslator
         /// <summary>
         /// Same pattern as bwj, freeing 56 bytes when bit 0 is set.
         /// </summary>
-        internal static unsafe void* bzq(FDXFulfillmentController* r, uint A_0)
+        internal static unsafe void* bzq(FDXFulfillmentController* r, uint flags)
         {
             bzt(r);
-            if ((A_0 & 1U) != 0U)
+            if ((flags & 1U) != 0U)
             {
                 global::ATFRevitProducerTranslator.Module1.delete(r, 56UL);
             }
@@ -887,10 +887,10 @@ namespace ATFRevitProducerTranslator
             return r;
         }
 
-        internal static unsafe void* bzr(ATFRevitProducerTranslator.ATFExceptionThrownEventListener* r, uint A_0)
+        internal static unsafe void* bzr(ATFRevitProducerTranslator.ATFExceptionThrownEventListener* r, uint flags)
         {
             csw(r);
-            if ((A_0 & 1U) != 0U)
+            if ((flags & 1U) != 0U)
             {
                 global::ATFRevitProducerTranslator.Module1.delete(r, 16UL);
             }
@@ -898,10 +898,10 @@ namespace ATFRevitProducerTranslator
             return r;
         }
 
-        internal static unsafe void* bzs(ATF.SnapshotStream* r, uint A_0)
+        internal static unsafe void* bzs(ATF.SnapshotStream* r, uint flags)
         {
             dcu(r);
-            if ((A_0 & 1U) != 0U)
+            if ((flags & 1U) != 0U)
             {
                 global::ATFRevitProducerTranslator.Module1.delete(r, 8UL);
             }
@@ -928,10 +928,10 @@ namespace ATFRevitProducerTranslator
             return (std.gt*) r;
         }
 
-        internal static unsafe void* cak(ATF.UTF16String* r, uint A_0)
+        internal static unsafe void* cak(ATF.UTF16String* r, uint flags)
         {
             dcg(r);
-            if ((A_0 & 1U) != 0U)
+            if ((flags & 1U) != 0U)
             {
                 global::ATFRevitProducerTranslator.Module1.delete(r, 16UL);
             }
@@ -977,7 +977,7 @@ namespace ATFRevitProducerTranslator
         {
         }
 
-        internal static unsafe void* @new(ulong _, void* _Where, c.__clr_placement_new_t __unnamed002)
+        internal static unsafe void* @new(ulong _Size, void* _Where, c.__clr_placement_new_t __unnamed002)
         {
             return _Where;
         }
