@@ -82,15 +82,13 @@ namespace ATFRevitProducerTranslator
 
         internal static unsafe std.cd* btj(std.cd* r, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = su;
-
-            btx((std.ck*) r, hTag, _Right);
+            btx((std.ck*) r, su, _Right);
             return r;
         }
 
         internal static unsafe std.chrono.cj* btl(std.chrono.cj* r, int* _Val)
         {
-            *(long*) r = (long)*_Val;
+            *(long*) r = *_Val;
             return r;
         }
 
@@ -112,9 +110,7 @@ namespace ATFRevitProducerTranslator
 
         internal static unsafe std.ce* btq(std.ce* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = tag;
-
-            btx((std.ck*) r, hTag, _Right);
+            btx((std.ck*) r, tag, _Right);
             return r;
         }
 
@@ -124,7 +120,7 @@ namespace ATFRevitProducerTranslator
         [return: MarshalAs(UnmanagedType.U1)]
         internal static unsafe bool btr(std.chrono.cn* _Left, std.chrono.cn* _Right)
         {
-            return *(long*) _Left < *(long*) _Right ? true : false;
+            return *(long*) _Left < *(long*) _Right;
         }
 
         /// <summary>
@@ -139,25 +135,19 @@ namespace ATFRevitProducerTranslator
 
         internal static unsafe std.cf* btt(std.cf* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = tag;
-
-            btx((std.ck*) r, hTag, _Right);
+            btx((std.ck*) r, tag, _Right);
             return r;
         }
 
         internal static unsafe std.cg* btu(std.cg* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = tag;
-
-            btx((std.ck*) r, hTag, _Right);
+            btx((std.ck*) r, tag, _Right);
             return r;
         }
 
         internal static unsafe std.ch* btv(std.ch* r, std.in_place_t tag, ATFRevitProducerTranslator.ATFRevitTokenHelper* _Right)
         {
-            std.in_place_t hTag = tag;
-
-            btx((std.ck*) r, hTag, _Right);
+            btx((std.ck*) r, tag, _Right);
             return r;
         }
 
@@ -192,10 +182,8 @@ namespace ATFRevitProducerTranslator
         [System.Security.SecuritySafeCritical]
         internal static unsafe System.Collections.Generic.IList<Autodesk.Revit.DB.Blob> buv(msclr.eh* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             return (System.Collections.Generic.IList<Autodesk.Revit.DB.Blob>) hHandle.Target;
         }
 
@@ -207,10 +195,8 @@ namespace ATFRevitProducerTranslator
         [System.Security.SecurityCritical]
         internal static unsafe void buw(msclr.eh* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             hHandle.Free();
             *(long*) r = 0L;
         }
@@ -221,8 +207,7 @@ namespace ATFRevitProducerTranslator
         /// </summary>
         internal static unsafe msclr.eh* bux(msclr.eh* r, System.Collections.Generic.IList<Autodesk.Revit.DB.Blob> hTarget)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
+            IntPtr hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
         }
@@ -238,10 +223,8 @@ namespace ATFRevitProducerTranslator
         [System.Security.SecuritySafeCritical]
         internal static unsafe Autodesk.Revit.DB.IATFGeometrySerializationIdConverter bvf(msclr.el* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             return (Autodesk.Revit.DB.IATFGeometrySerializationIdConverter) hHandle.Target;
         }
 
@@ -249,10 +232,8 @@ namespace ATFRevitProducerTranslator
         [System.Security.SecurityCritical]
         internal static unsafe void bvg(msclr.el* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             hHandle.Free();
             *(long*) r = 0L;
         }
@@ -262,8 +243,7 @@ namespace ATFRevitProducerTranslator
         /// </summary>
         internal static unsafe msclr.el* bvh(msclr.el* r, Autodesk.Revit.DB.IATFGeometrySerializationIdConverter hTarget)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
+            IntPtr hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
         }
@@ -308,7 +288,7 @@ namespace ATFRevitProducerTranslator
             }
             else
             {
-                Module1.cax("hOutName", "Unsupported output type.");
+                cax("hOutName", "Unsupported output type.");
                 // cax always throws, so this return is never reached; SAT here has no meaning as a
                 // fallback.
                 return ATFRevitProducerTranslator.TargetType.SAT; //Keep the compiler happy about not returning
@@ -354,7 +334,7 @@ namespace ATFRevitProducerTranslator
         [return: MarshalAs(UnmanagedType.U1)]
         internal static unsafe bool bvt(ATFRevitProducerTranslator.TargetTypeIs* r, ATFRevitProducerTranslator.TargetType targetType)
         {
-            return *(int*) r == (int)targetType ? true : false;
+            return *(int*) r == (int)targetType;
         }
 
         /// <summary>
@@ -447,7 +427,7 @@ namespace ATFRevitProducerTranslator
         {
             if (!bvw(hTargetType, hOutName))
             {
-                Module1.cax("hTargetType", "Desired output filename is incompatible with options.");
+                cax("hTargetType", "Desired output filename is incompatible with options.");
             }
         }
 
@@ -475,19 +455,19 @@ namespace ATFRevitProducerTranslator
                 case ATFRevitProducerTranslator.TargetType.AECDM:
                     if (incrementalTranslation)
                     {
-                        Module1.cay("Incremental translation is not supported for this format.");
+                        cay("Incremental translation is not supported for this format.");
                     }
                     break;
                 case ATFRevitProducerTranslator.TargetType.UFCAD:
                     if (!incrementalTranslation)
                     {
-                        Module1.cay("Non-incremental translation is not supported for this format.");
+                        cay("Non-incremental translation is not supported for this format.");
                     }
                     break;
                 case ATFRevitProducerTranslator.TargetType.FDX:
                     // This throws whatever incrementalTranslation holds, so callers must not route
                     // FDX through here.
-                    Module1.cay("Incremental translation must be set via the correct type of FDXBaseExportOptions.");
+                    cay("Incremental translation must be set via the correct type of FDXBaseExportOptions.");
                     break;
                 default:
                     break;
@@ -503,7 +483,7 @@ namespace ATFRevitProducerTranslator
             int hType = *(int*) r;
 
             return (int)ATFRevitProducerTranslator.TargetType.STL == hType ||
-                   (int)ATFRevitProducerTranslator.TargetType.OBJ == hType ? true : false;
+                   (int)ATFRevitProducerTranslator.TargetType.OBJ == hType;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -545,7 +525,7 @@ namespace ATFRevitProducerTranslator
             int hType = *(int*) r;
 
             return (int)ATFRevitProducerTranslator.TargetType.SAT == hType ||
-                   (int)ATFRevitProducerTranslator.TargetType.UFCAD == hType ? true : false;
+                   (int)ATFRevitProducerTranslator.TargetType.UFCAD == hType;
         }
 
         /// <summary>
@@ -559,7 +539,7 @@ namespace ATFRevitProducerTranslator
             return (int)ATFRevitProducerTranslator.TargetType.STEP == hType ||
                    (int)ATFRevitProducerTranslator.TargetType.SAT == hType ||
                    (int)ATFRevitProducerTranslator.TargetType.UFCAD == hType ||
-            (int)ATFRevitProducerTranslator.TargetType.STL == hType ? true : false;
+            (int)ATFRevitProducerTranslator.TargetType.STL == hType;
         }
 
         /// <summary>
@@ -607,7 +587,7 @@ namespace ATFRevitProducerTranslator
             cvh(r);
             if ((flags & 1U) != 0U)
             {
-                global::ATFRevitProducerTranslator.Module1.delete(r, 16UL);
+                delete(r, 16UL);
             }
 
             return r;
@@ -690,10 +670,8 @@ namespace ATFRevitProducerTranslator
         [System.Diagnostics.DebuggerStepThrough]
         internal static unsafe void bxt(msclr.es* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             hHandle.Free();
             *(long*) r = 0L;
         }
@@ -705,20 +683,16 @@ namespace ATFRevitProducerTranslator
         [System.Runtime.CompilerServices.SpecialName]
         internal static unsafe msclr.es* bxu(msclr.es* r, msclr.es* _Right)
         {
-            IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) _Right);
-            IntPtr hCopyPtr = default;
-            System.Runtime.InteropServices.GCHandle hSource = default;
-            hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
-            hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
+            IntPtr hSourcePtr = new System.IntPtr(*(long*) _Right);
+            System.Runtime.InteropServices.GCHandle hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
+            IntPtr hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
             *(long*) r = (long) hCopyPtr.ToPointer();
             return r;
         }
 
         internal static unsafe msclr.es* bxu(msclr.es* r, Autodesk.Revit.DB.Document hTarget)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
+            IntPtr hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
         }
@@ -727,10 +701,8 @@ namespace ATFRevitProducerTranslator
         [System.Diagnostics.DebuggerStepThrough]
         internal static unsafe void bxv(msclr.er* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             hHandle.Free();
             *(long*) r = 0L;
         }
@@ -738,20 +710,16 @@ namespace ATFRevitProducerTranslator
         [System.Runtime.CompilerServices.SpecialName]
         internal static unsafe msclr.er* bxw(msclr.er* r, msclr.er* _Right)
         {
-            IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) _Right);
-            IntPtr hCopyPtr = default;
-            System.Runtime.InteropServices.GCHandle hSource = default;
-            hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
-            hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
+            IntPtr hSourcePtr = new System.IntPtr(*(long*) _Right);
+            System.Runtime.InteropServices.GCHandle hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
+            IntPtr hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
             *(long*) r = (long) hCopyPtr.ToPointer();
             return r;
         }
 
         internal static unsafe msclr.er* bxw(msclr.er* r, Autodesk.Revit.ApplicationServices.Application hTarget)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
+            IntPtr hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
         }
@@ -760,10 +728,8 @@ namespace ATFRevitProducerTranslator
         [System.Diagnostics.DebuggerStepThrough]
         internal static unsafe void bxx(msclr.eq* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             hHandle.Free();
             *(long*) r = 0L;
         }
@@ -771,20 +737,16 @@ namespace ATFRevitProducerTranslator
         [System.Runtime.CompilerServices.SpecialName]
         internal static unsafe msclr.eq* bxy(msclr.eq* r, msclr.eq* _Right)
         {
-            IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) _Right);
-            IntPtr hCopyPtr = default;
-            System.Runtime.InteropServices.GCHandle hSource = default;
-            hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
-            hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
+            IntPtr hSourcePtr = new System.IntPtr(*(long*) _Right);
+            System.Runtime.InteropServices.GCHandle hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
+            IntPtr hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
             *(long*) r = (long) hCopyPtr.ToPointer();
             return r;
         }
 
         internal static unsafe msclr.eq* bxy(msclr.eq* r, System.Collections.Generic.IList<Autodesk.Revit.DB.GeometryObject> hTarget)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
+            IntPtr hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
         }
@@ -793,10 +755,8 @@ namespace ATFRevitProducerTranslator
         [System.Security.SecurityCritical]
         internal static unsafe void bxz(msclr.ep* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             hHandle.Free();
             *(long*) r = 0L;
         }
@@ -804,20 +764,16 @@ namespace ATFRevitProducerTranslator
         [System.Runtime.CompilerServices.SpecialName]
         internal static unsafe msclr.ep* bya(msclr.ep* r, msclr.ep* _Right)
         {
-            IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) _Right);
-            IntPtr hCopyPtr = default;
-            System.Runtime.InteropServices.GCHandle hSource = default;
-            hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
-            hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
+            IntPtr hSourcePtr = new System.IntPtr(*(long*) _Right);
+            System.Runtime.InteropServices.GCHandle hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
+            IntPtr hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
             *(long*) r = (long) hCopyPtr.ToPointer();
             return r;
         }
 
         internal static unsafe msclr.ep* bya(msclr.ep* r, Autodesk.Revit.DB.ElementMulticategoryFilter hTarget)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
+            IntPtr hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
         }
@@ -826,10 +782,8 @@ namespace ATFRevitProducerTranslator
         [System.Diagnostics.DebuggerStepThrough]
         internal static unsafe void byb(msclr.eo* r)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = new System.IntPtr(*(long*) r);
-            System.Runtime.InteropServices.GCHandle hHandle = default;
-            hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
+            IntPtr hHandlePtr = new System.IntPtr(*(long*) r);
+            System.Runtime.InteropServices.GCHandle hHandle = (System.Runtime.InteropServices.GCHandle) hHandlePtr;
             hHandle.Free();
             *(long*) r = 0L;
         }
@@ -837,20 +791,16 @@ namespace ATFRevitProducerTranslator
         [System.Runtime.CompilerServices.SpecialName]
         internal static unsafe msclr.eo* byc(msclr.eo* r, msclr.eo* _Right)
         {
-            IntPtr hSourcePtr = default;
-            hSourcePtr = new System.IntPtr(*(long*) _Right);
-            IntPtr hCopyPtr = default;
-            System.Runtime.InteropServices.GCHandle hSource = default;
-            hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
-            hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
+            IntPtr hSourcePtr = new System.IntPtr(*(long*) _Right);
+            System.Runtime.InteropServices.GCHandle hSource = (System.Runtime.InteropServices.GCHandle) hSourcePtr;
+            IntPtr hCopyPtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hSource.Target);
             *(long*) r = (long) hCopyPtr.ToPointer();
             return r;
         }
 
         internal static unsafe msclr.eo* byc(msclr.eo* r, Autodesk.Revit.DB.ElementId hTarget)
         {
-            IntPtr hHandlePtr = default;
-            hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
+            IntPtr hHandlePtr = (IntPtr) System.Runtime.InteropServices.GCHandle.Alloc(hTarget);
             *(long*) r = (long) hHandlePtr.ToPointer();
             return r;
         }
@@ -881,7 +831,7 @@ namespace ATFRevitProducerTranslator
             bzt(r);
             if ((flags & 1U) != 0U)
             {
-                global::ATFRevitProducerTranslator.Module1.delete(r, 56UL);
+                delete(r, 56UL);
             }
 
             return r;
@@ -892,7 +842,7 @@ namespace ATFRevitProducerTranslator
             csw(r);
             if ((flags & 1U) != 0U)
             {
-                global::ATFRevitProducerTranslator.Module1.delete(r, 16UL);
+                delete(r, 16UL);
             }
 
             return r;
@@ -903,7 +853,7 @@ namespace ATFRevitProducerTranslator
             dcu(r);
             if ((flags & 1U) != 0U)
             {
-                global::ATFRevitProducerTranslator.Module1.delete(r, 8UL);
+                delete(r, 8UL);
             }
 
             return r;
@@ -933,7 +883,7 @@ namespace ATFRevitProducerTranslator
             dcg(r);
             if ((flags & 1U) != 0U)
             {
-                global::ATFRevitProducerTranslator.Module1.delete(r, 16UL);
+                delete(r, 16UL);
             }
 
             return r;
@@ -1018,8 +968,7 @@ namespace ATFRevitProducerTranslator
         /// </summary>
         internal static unsafe sbyte* caz(msclr.interop.details.hj* r)
         {
-            long hBuffer = default;
-            hBuffer = *(long*) r;
+            long hBuffer = *(long*) r;
             *(long*) r = 0L;
             return (sbyte*) hBuffer;
         }
