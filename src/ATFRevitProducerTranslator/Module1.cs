@@ -76,7 +76,7 @@ namespace ATFRevitProducerTranslator
         /// </summary>
         internal static unsafe std.chrono.cn* bti(std.chrono.cn* r, std.chrono.cj* _Dur)
         {
-            *(long*) r = *(long*) _Dur * 10000000L;
+            *(long*) r = *(long*) _Dur * TimeSpan.TicksPerSecond;
             return r;
         }
 
@@ -99,7 +99,7 @@ namespace ATFRevitProducerTranslator
 
         internal static unsafe std.chrono.cn* bto(std.chrono.cn* r, std.chrono.cj* _Dur)
         {
-            *(long*) r = *(long*) _Dur * 10000000L;
+            *(long*) r = *(long*) _Dur * TimeSpan.TicksPerSecond;
             return r;
         }
 
@@ -128,7 +128,7 @@ namespace ATFRevitProducerTranslator
         /// </summary>
         internal static unsafe std.chrono.cn* bts(std.chrono.cn* r, std.chrono.cn* _Left, std.chrono.cj* _Right)
         {
-            long _Rhs = *(long*) _Right * 10000000L;
+            long _Rhs = *(long*) _Right * TimeSpan.TicksPerSecond;
             *(long*) r = *(long*) _Left - _Rhs;
             return r;
         }
